@@ -27,6 +27,40 @@ namespace QuaraRio
         public static extern DelegateGetFunPtrType CallBack_GetCloseFunPtr();
 
         /// <summary>
+        /// Hands a login reply to the game's native login callback and to the managed handler,
+        /// where one is registered.
+        /// </summary>
+        public static void NotifyLogin(string result)
+        {
+            var cb = CallBack_GetFunPtr();
+            if (cb != null)
+            {
+                cb(result);
+            }
+            if (onLoginHander != null)
+            {
+                onLoginHander(result);
+            }
+        }
+
+        /// <summary>
+        /// Tells the game's native close callback and the managed handler that the login window
+        /// closed, with "1".
+        /// </summary>
+        public static void NotifyClose()
+        {
+            var cb = CallBack_GetCloseFunPtr();
+            if (cb != null)
+            {
+                cb("1");
+            }
+            if (onCloseHander != null)
+            {
+                onCloseHander("1");
+            }
+        }
+
+        /// <summary>
         /// Replaces any earlier handler. Passing null clears it and logs nothing.
         /// </summary>
         public void RegitserLoginHander(Action<string> action)

@@ -51,11 +51,11 @@ namespace QuaraRio
         public static string GetAssemblyPath()
         {
             string url = System.Reflection.Assembly.GetExecutingAssembly().CodeBase;
-            url = url.Substring(8, url.Length - 8);
+            url = new Uri(url).LocalPath.Replace('\\', '/');
             string[] arr = url.Split('/');
             string urlpath = "";
             // Rejoins every segment but the file name, keeping a trailing '/', giving
-            // "C:/Games/kit/".
+            // "C:/Games/kit/" on Windows and "/games/kit/" on Mono.
             for (int i = 0; i < arr.Length - 1; i++)
             {
                 urlpath += arr[i] + "/";

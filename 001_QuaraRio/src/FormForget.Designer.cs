@@ -109,7 +109,7 @@ namespace QuaraRio
             // 
             this.LB_tootip.AutoSize = true;
             this.LB_tootip.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.LB_tootip.ForeColor = System.Drawing.Color.Transparent;
+            this.LB_tootip.ForeColor = System.Drawing.Color.White;
             this.LB_tootip.Location = new System.Drawing.Point(58, 42);
             this.LB_tootip.Name = "LB_tootip";
             this.LB_tootip.Size = new System.Drawing.Size(128, 17);

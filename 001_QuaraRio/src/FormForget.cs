@@ -83,6 +83,7 @@ namespace QuaraRio
         protected override void OnVisibleChanged(EventArgs e)
         {
             ResetForm();
+            ViewHelper.RestoreZOrder(this);
         }
 
         /// <summary>
@@ -461,7 +462,7 @@ namespace QuaraRio
         #endregion
         #region Common Control Event process
         /// <summary>
-        /// Resets this form, notifies the registered close callback with "1", then hides the
+        /// Resets this form, notifies the native and managed close callbacks with "1", then hides the
         /// ancestor named "FormBG".
         /// </summary>
         private void BTN_close_Click(object sender, EventArgs e)
@@ -476,11 +477,7 @@ namespace QuaraRio
                 fromFormBG = fromFormBG.Parent;
             }
             ResetForm();
-            var cb = CallBackHandler.CallBack_GetCloseFunPtr();
-            if (cb != null)
-            {
-                cb("1");
-            }
+            CallBackHandler.NotifyClose();
             fromFormBG.Hide();
         }
 

@@ -97,7 +97,7 @@ namespace QuaraRio
             this.LB_tootip.BackColor = System.Drawing.Color.Transparent;
             this.LB_tootip.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.LB_tootip.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.LB_tootip.ForeColor = System.Drawing.Color.Transparent;
+            this.LB_tootip.ForeColor = System.Drawing.Color.White;
             this.LB_tootip.Location = new System.Drawing.Point(77, 132);
             this.LB_tootip.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.LB_tootip.Name = "LB_tootip";

@@ -60,6 +60,7 @@ namespace QuaraRio
         protected override void OnVisibleChanged(EventArgs e)
         {
             ResetForm();
+            ViewHelper.RestoreZOrder(this);
         }
         public void ResetForm()
         {

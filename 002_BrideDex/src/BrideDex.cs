@@ -218,7 +218,7 @@ namespace BrideDex
                 {
                     return _init;
                 }
-                string p = Path.Combine(Path.GetDirectoryName(GetInstance().GetType().Assembly.CodeBase).Replace("file:\\", string.Empty), "QuaraRio.dll").Replace("%20", " ");
+                string p = Path.Combine(Path.GetDirectoryName(new Uri(GetInstance().GetType().Assembly.CodeBase).LocalPath), "QuaraRio.dll");
                 // If the file is missing, LoadFile throws into the catch below, so _init stays
                 // false.
                 _assembly = Assembly.LoadFile(p);
@@ -420,9 +420,9 @@ namespace BrideDex
 
             try
             {
-                if (_formIdentity != null)
+                if (_formId != null)
                 {
-                    _formIdentity.BringToFront();
+                    _formId.BringToFront();
                 }
             }
             catch (Exception ex)
@@ -490,9 +490,9 @@ namespace BrideDex
 
             try
             {
-                if (_formIdentity != null)
+                if (_formId != null)
                 {
-                    _formIdentity.Hide();
+                    _formId.Hide();
                 }
             }
             catch (Exception ex)
