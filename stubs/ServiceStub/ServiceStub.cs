@@ -28,11 +28,6 @@ namespace ServiceStub
         /// </summary>
         public bool Paid;
 
-        /// <summary>
-        /// The code of the newest captcha served, as printed on the console.
-        /// </summary>
-        public string LastCaptcha { get; private set; }
-
         public ServiceStub(int port)
         {
             _listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
@@ -73,14 +68,24 @@ namespace ServiceStub
         }
 
         /// <summary>
+        /// The code of the captcha last drawn for randKey, as printed on the console.
+        /// </summary>
+        public string Captcha(int randKey)
+        {
+            lock (this)
+            {
+                return _captchas[randKey.ToString()];
+            }
+        }
+
+        /// <summary>
         /// The SMS code last "sent" to phone, as printed on the console.
         /// </summary>
         public string SmsCode(string phone)
         {
             lock (this)
             {
-                string code;
-                return _smsCodes.TryGetValue(phone, out code) ? code : null;
+                return _smsCodes[phone];
             }
         }
 
@@ -115,7 +120,7 @@ namespace ServiceStub
                 }
                 else if (path.EndsWith("/imageCode"))
                 {
-                    reply = Captcha(form["randKey"]);
+                    reply = DrawCaptcha(form["randKey"]);
                     type = "image/png";
                 }
                 else
@@ -215,11 +220,10 @@ namespace ServiceStub
         /// <summary>
         /// A new 4-digit code for randKey, drawn into a PNG and printed on the console.
         /// </summary>
-        private byte[] Captcha(string randKey)
+        private byte[] DrawCaptcha(string randKey)
         {
             string code = _random.Next(1000, 10000).ToString();
             _captchas[randKey] = code;
-            LastCaptcha = code;
             Console.WriteLine("===> stand-in: captcha {0}: {1}", randKey, code);
             using (Bitmap image = new Bitmap(120, 34))
             using (Graphics g = Graphics.FromImage(image))
