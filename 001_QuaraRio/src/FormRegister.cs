@@ -85,17 +85,10 @@ namespace QuaraRio
                 return;
             }
 
-            FormForget.JPGetCheck getResult = ViewHelper.Reply(WebClientHelper.PostAsync_Register(Input_account.Text, Define.g_registerSource, Input_smscheck.Text, password, Define.g_secretKey));
-            if (getResult == null)
+            if (!ViewHelper.Accepted(LB_tootip, WebClientHelper.PostAsync_Register(Input_account.Text, Define.g_registerSource, Input_smscheck.Text, password, Define.g_secretKey)))
             {
                 return;
             }
-            if (getResult.code != 0)
-            {
-                LB_tootip.Text = getResult.msg;
-                return;
-            }
-            LB_tootip.Text = "";
 
             Control control = this.Parent;
             if (control != null && control.Name == "panel_right")

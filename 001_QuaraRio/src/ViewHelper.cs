@@ -52,19 +52,26 @@ namespace QuaraRio
         /// </summary>
         public static void FinishLogin(Control view, Label tootip, string result)
         {
-            FormForget.JPGetCheck getResult = Reply(result);
+            if (Accepted(tootip, result))
+            {
+                CallBackHandler.NotifyLogin(result);
+                view.TopLevelControl.Hide();
+            }
+        }
+
+        /// <summary>
+        /// True when the reply says code 0. A refusal shows the server's message on tootip and
+        /// success clears it; without a reply nothing changes.
+        /// </summary>
+        public static bool Accepted(Label tootip, string data)
+        {
+            FormForget.JPGetCheck getResult = Reply(data);
             if (getResult == null)
             {
-                return;
+                return false;
             }
-            if (getResult.code != 0)
-            {
-                tootip.Text = getResult.msg;
-                return;
-            }
-            tootip.Text = "";
-            CallBackHandler.NotifyLogin(result);
-            view.TopLevelControl.Hide();
+            tootip.Text = getResult.code != 0 ? getResult.msg : "";
+            return getResult.code == 0;
         }
 
         /// <summary>
@@ -98,18 +105,10 @@ namespace QuaraRio
                 tootip.Text = Define.ErrorTip_ImageCheck;
                 return;
             }
-            FormForget.JPGetCheck getResult = Reply(WebClientHelper.PostAsync_RequestSMSByRegister(account.Text, type, randKey.ToString(), imagecheck.Text, Define.g_secretKey));
-            if (getResult == null)
+            if (Accepted(tootip, WebClientHelper.PostAsync_RequestSMSByRegister(account.Text, type, randKey.ToString(), imagecheck.Text, Define.g_secretKey)))
             {
-                return;
+                StartCountdown(getcheck);
             }
-            if (getResult.code != 0)
-            {
-                tootip.Text = getResult.msg;
-                return;
-            }
-            tootip.Text = "";
-            StartCountdown(getcheck);
         }
 
         /// <summary>
