@@ -47,6 +47,7 @@ namespace QuaraRio
             this.Input_number.GotFocus += new System.EventHandler(this.tb_number_GotFocus);
             this.Input_number.LostFocus += new System.EventHandler(this.tb_number_LostFocus);
             this.LB_tootip.Text = "";
+            ViewHelper.RestackWhenTextChanges(LB_tootip);
             // 获得UI线程句柄
             m_SyncContext = SynchronizationContext.Current;
             // UI线程抛送消息  

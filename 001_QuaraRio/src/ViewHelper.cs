@@ -34,6 +34,22 @@ namespace QuaraRio
         }
 
         /// <summary>
+        /// Mono leaves zero-sized controls out when it restacks, so an AutoSize label that was
+        /// empty when RestoreZOrder ran stays under its siblings once text gives it a size. This
+        /// restacks the label's parent again each time its text changes, once the change is done.
+        /// </summary>
+        public static void RestackWhenTextChanges(Label label)
+        {
+            label.TextChanged += delegate
+            {
+                if (label.IsHandleCreated)
+                {
+                    label.BeginInvoke(new MethodInvoker(delegate { RestoreZOrder(label.Parent); }));
+                }
+            };
+        }
+
+        /// <summary>
         /// Parses a server reply, logging it; null when there is none.
         /// </summary>
         public static FormForget.JPGetCheck Reply(string data)
