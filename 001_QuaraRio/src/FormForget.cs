@@ -82,18 +82,20 @@ namespace QuaraRio
         /// </summary>
         protected override void OnVisibleChanged(EventArgs e)
         {
+            base.OnVisibleChanged(e);
             ResetForm();
             ViewHelper.RestoreZOrder(this);
         }
 
         /// <summary>
         /// Starts a one-second timer that lives as long as the process. It only updates the button
-        /// while _sendCheck is set.
+        /// while _sendCheck is set. Once the form has a window, its ticks run on the form's thread.
         /// </summary>
         private void timerwork()
         {
             System.Timers.Timer timer1 = new System.Timers.Timer();
             timer1.Interval = 1000;
+            timer1.SynchronizingObject = this;
             timer1.Elapsed += new System.Timers.ElapsedEventHandler(this.timer1EventProcessor);
             timer1.Enabled = true;           
         }
@@ -250,7 +252,12 @@ namespace QuaraRio
             }
 
             Image image = Image.FromStream(new MemoryStream(b));
+            Image old = PB_imagecheck.Image;
             PB_imagecheck.Image = image;
+            if (old != null)
+            {
+                old.Dispose();
+            }
         }
         /// <summary>
         /// Checks run in order and stop at the first failure, which writes its message to
@@ -259,7 +266,7 @@ namespace QuaraRio
         private void BTN_forget_Click(object sender, EventArgs e)
         {
             string account = Input_account.Text;
-            if (string.IsNullOrEmpty(account))
+            if (string.IsNullOrEmpty(account) || account == default_tb_account)
             {
                 LB_tootip.Text = "手机号有误，请确认后重新输入";
                 return;
@@ -277,14 +284,14 @@ namespace QuaraRio
                 return;
             }
 
-            if (newpassword.Length < 6)
+            if (newpassword.Length < 8)
             {
                 LB_tootip.Text = "密码至少8位，且为字母+数字组合";
                 return;
             }
 
             string checkCode = Input_smscheck.Text;
-            if (string.IsNullOrEmpty(checkCode))
+            if (string.IsNullOrEmpty(checkCode) || checkCode == default_tb_smscheck)
             {
                 LB_tootip.Text = "短信验证码有误，请确认后重新输入";
                 return;

@@ -60,6 +60,7 @@ namespace QuaraRio
         /// </summary>
         protected override void OnVisibleChanged(EventArgs e)
         {
+            base.OnVisibleChanged(e);
             ResetForm();
             ViewHelper.RestoreZOrder(this);
         }
@@ -80,18 +81,31 @@ namespace QuaraRio
             
         }
         /// <summary>
-        /// Keeps the designer logo when no logo URL is set. Otherwise the image is fetched and
-        /// replaced inside this posted callback, on the UI thread. The result argument is not read.
+        /// Keeps the designer logo when no logo URL is set, or when the logo can't be fetched or
+        /// read. Otherwise the image is fetched and replaced inside this posted callback, on the UI
+        /// thread. The result argument is not read.
         /// </summary>
         private void Accomplish(object result)
         {
 
             if (!(string.IsNullOrEmpty(Define.g_LogoUrl)))
             {
-                // 转换为Stream进行访问
-                Stream getStream = WebRequest.Create(Define.g_LogoUrl).GetResponse().GetResponseStream();
-                // 设置图片
-                this.PB_logo.Image = Image.FromStream(getStream);
+                try
+                {
+                    // 转换为Stream进行访问
+                    using (WebResponse response = WebRequest.Create(Define.g_LogoUrl).GetResponse())
+                    {
+                        // An image reads its stream for as long as it lives, so it gets a copy.
+                        MemoryStream getStream = new MemoryStream();
+                        response.GetResponseStream().CopyTo(getStream);
+                        // 设置图片
+                        this.PB_logo.Image = Image.FromStream(getStream);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.Message);
+                }
             }
         }
         public void SetEvritraId(string lenovoid)

@@ -25,6 +25,7 @@ namespace QuaraRio
         /// </summary>
         protected override void OnVisibleChanged(EventArgs e)
         {
+            base.OnVisibleChanged(e);
             ResetForm();
             ViewHelper.RestoreZOrder(this);
         }

@@ -100,7 +100,12 @@ namespace QuaraRio
             byte[] b = WebClientHelper.PostAsync_RequestImageCode(randKey, "YOUR_APP_SOURCE", Define.g_secretKey);
             if (b != null)
             {
+                Image old = picture.Image;
                 picture.Image = Image.FromStream(new MemoryStream(b));
+                if (old != null)
+                {
+                    old.Dispose();
+                }
             }
             return randKey;
         }

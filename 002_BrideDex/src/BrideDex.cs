@@ -252,10 +252,11 @@ namespace BrideDex
 
                 return _init;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Console.WriteLine(ex.Message);
             }
-            return true;
+            return false;
         }
         /// <summary>
         /// 用于弹出登录窗口
@@ -287,7 +288,8 @@ namespace BrideDex
             }
 
             // The reflected calls run in order, and the window is shown only if both succeed. Any
-            // failure is caught, so the window stays hidden and the host sees no error.
+            // failure is caught and logged, so the window stays hidden and the host gets no error
+            // back.
             try
             {
                 MethodInfo method1 = _typePay.GetMethod("InitFormPrices");
@@ -315,8 +317,9 @@ namespace BrideDex
 
                 Console.WriteLine("===> BRIRIVO:pay success!");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Console.WriteLine(ex.Message);
             }
         }
         /// <summary>
@@ -573,9 +576,9 @@ namespace BrideDex
                 // Processes pending messages on this thread before it ends.
                 Application.DoEvents();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Console.WriteLine(ex.Message);
             }
         }
 

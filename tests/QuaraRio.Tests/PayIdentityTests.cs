@@ -68,9 +68,12 @@ namespace QuaraRio.Tests
         {
             BrideDex.BrideDex.pwzIdentity("12345");
             Form form = Kit.Held("_formId");
+            int changes = 0;
+            form.VisibleChanged += delegate { changes++; };
             BrideDex.BrideDex.pwzTopWindowIdentity("");
             BrideDex.BrideDex.pwzCloseWindowIdentity("");
             Assert.False(form.Visible);
+            Assert.Equal(1, changes);
 
             BrideDex.BrideDex.pwzIdentity("12345");
             Kit.Click(form, "BTN_cancel_Click");

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,6 +30,14 @@ namespace QuaraRio.Tests
         {
             Assert.Equal(2, _kit.BeforeInit.Count);
             Assert.All(_kit.BeforeInit, e => Assert.Equal("程序未能初始化，请检查配置！", e.Message));
+
+            // A copy of BrideDex.dll without QuaraRio.dll beside it can't load the windows.
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(typeof(BrideDex.BrideDex).Assembly.Location, Path.Combine(folder, "BrideDex.dll"));
+            Type alone = Assembly.LoadFile(Path.Combine(folder, "BrideDex.dll")).GetType("BrideDex.BrideDex");
+            Assert.False((bool)alone.GetMethod("init").Invoke(null, new object[] { 10086L }));
+            Directory.Delete(folder, true);
         }
 
         [Fact]

@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -112,6 +114,18 @@ namespace QuaraRio.Tests
             Form view = Kit.View;
 
             _kit.RequestSms(view, phone);
+            // The countdown goes on, and only on the window's own thread.
+            Button getcheck = Kit.Find<Button>(view, "BTN_getcheck");
+            string shown = getcheck.Text;
+            bool offThread = false;
+            getcheck.TextChanged += delegate { offThread |= getcheck.InvokeRequired; };
+            for (DateTime end = DateTime.Now.AddSeconds(3); getcheck.Text == shown && DateTime.Now < end; Thread.Sleep(20))
+            {
+                Application.DoEvents();
+            }
+            Assert.NotEqual(shown, getcheck.Text);
+            Assert.False(offThread);
+
             Kit.Type(view, "Input_smscheck", "000000");
             Kit.Type(view, "Input_password", "xyz98765");
             Kit.Type(view, "Input_password2", "xyz98765");
