@@ -2,9 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Threading;
-using System.Windows;
 using System.Windows.Forms;
-using BrideDex;
 using Newtonsoft.Json;
 
 namespace BrideDex
@@ -75,10 +73,10 @@ namespace BrideDex
         /// </summary>
         public static int pwzPay(string pwzArgument)
         {
-            JPPayArg arg = Newtonsoft.Json.JsonConvert.DeserializeObject<JPPayArg>(pwzArgument);
+            JPPayArg arg = JsonConvert.DeserializeObject<JPPayArg>(pwzArgument);
 
             pay(arg.notifyUrl, arg.returnUrl, arg.outTradeNo, arg.subject,
-                arg.body, arg.sellerId, (long)arg.buyerId, arg.itbPay, arg.extraCommonParam, arg.prices);
+                arg.body, arg.sellerId, arg.buyerId, arg.itbPay, arg.extraCommonParam, arg.prices);
             return 0;
         }
 
