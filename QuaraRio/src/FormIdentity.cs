@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Threading;
-using System.Web;
 using System.Windows.Forms;
 
 namespace QuaraRio
