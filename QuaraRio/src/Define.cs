@@ -50,7 +50,7 @@ namespace QuaraRio
         }
         public static string GetAssemblyPath()
         {
-            string url = System.Reflection.Assembly.GetExecutingAssembly().CodeBase;
+            string url = Assembly.GetExecutingAssembly().CodeBase;
             url = new Uri(url).LocalPath.Replace('\\', '/');
             string[] arr = url.Split('/');
             string urlpath = "";

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using System.Security.Cryptography;
 using System.IO;
 
 namespace QuaraRio
@@ -40,9 +39,6 @@ namespace QuaraRio
         {
             public int code;
             public string msg;
-            public JPGetCheck()
-            {
-            }
         }
 
         private Point _mousePoint;
@@ -244,7 +240,7 @@ namespace QuaraRio
         private void _resetImageCode()
         {
             _randKey = new Random().Next(10000000, 999999999);
-            byte[] b = WebClientHelper.PostAsync_RequestImageCode(_randKey, "YOUR_APP_SOURCE", "YOUR_SECRET_KEY");
+            byte[] b = WebClientHelper.PostAsync_RequestImageCode(_randKey, "YOUR_APP_SOURCE", Define.g_secretKey);
             
             if (b == null)
             {
@@ -268,37 +264,37 @@ namespace QuaraRio
             string account = Input_account.Text;
             if (string.IsNullOrEmpty(account) || account == default_tb_account)
             {
-                LB_tootip.Text = "手机号有误，请确认后重新输入";
+                LB_tootip.Text = Define.ErrorTip_PhoneNumber;
                 return;
             }
             string newpassword = Input_password.Text;
             string newpassword2 = Input_password2.Text;
 
-            if (string.IsNullOrEmpty(newpassword) || string.IsNullOrEmpty(newpassword))
+            if (string.IsNullOrEmpty(newpassword))
             {
                return;
             }
             if (newpassword != newpassword2)
             {
-                LB_tootip.Text = "两次输入密码不一致，请确认后重新输入";
+                LB_tootip.Text = Define.ErrorTip_RePassword;
                 return;
             }
 
             if (newpassword.Length < 8)
             {
-                LB_tootip.Text = "密码至少8位，且为字母+数字组合";
+                LB_tootip.Text = Define.ErrorTip_PasswordCount;
                 return;
             }
 
             string checkCode = Input_smscheck.Text;
             if (string.IsNullOrEmpty(checkCode) || checkCode == default_tb_smscheck)
             {
-                LB_tootip.Text = "短信验证码有误，请确认后重新输入";
+                LB_tootip.Text = Define.ErrorTip_SMSCheck;
                 return;
             }
 
             // An empty reply returns without any message.
-            string result = WebClientHelper.PostAsync_ResetPassword(account, "YOUR_APP_SOURCE", checkCode, newpassword, "YOUR_SECRET_KEY");
+            string result = WebClientHelper.PostAsync_ResetPassword(account, "YOUR_APP_SOURCE", checkCode, newpassword, Define.g_secretKey);
             if (string.IsNullOrEmpty(result))
             {
                 return;
@@ -370,25 +366,25 @@ namespace QuaraRio
         /// </summary>
         private void BTN_forget_MouseDown(object sender, MouseEventArgs e)
         {
-            BTN_forget.Image = (Bitmap)Properties.Resources.ResourceManager.GetObject("BTN_Tijiao2");
+            BTN_forget.Image = Properties.Resources.BTN_Tijiao2;
             BTN_forget.Update();
         }
 
         private void BTN_forget_MouseUp(object sender, MouseEventArgs e)
         {
-            BTN_forget.Image = (Bitmap)Properties.Resources.ResourceManager.GetObject("BTN_Tijiao3");
+            BTN_forget.Image = Properties.Resources.BTN_Tijiao3;
             BTN_forget.Update();
         }
 
         private void BTN_forget_MouseEnter(object sender, EventArgs e)
         {
-            BTN_forget.Image = (Bitmap)Properties.Resources.ResourceManager.GetObject("BTN_Tijiao3");
+            BTN_forget.Image = Properties.Resources.BTN_Tijiao3;
             BTN_forget.Update();
         }
 
         private void BTN_forget_MouseLeave(object sender, EventArgs e)
         {
-            BTN_forget.Image = (Bitmap)Properties.Resources.ResourceManager.GetObject("BTN_Tijiao");
+            BTN_forget.Image = Properties.Resources.BTN_Tijiao;
             BTN_forget.Update();
         }
 
@@ -401,20 +397,20 @@ namespace QuaraRio
             string account = Input_account.Text;
             if (string.IsNullOrEmpty(account) || account == default_tb_account)
             {
-                LB_tootip.Text = "手机号有误，请确认后重新输入";
+                LB_tootip.Text = Define.ErrorTip_PhoneNumber;
                 return;
             }
 
             string imgcheck = Input_imagecheck.Text;
             if (string.IsNullOrEmpty(imgcheck) || imgcheck == default_tb_imagecheck)
             {
-                LB_tootip.Text = "图形验证码有误，请确认后重新输入";
+                LB_tootip.Text = Define.ErrorTip_ImageCheck;
                 return;
             }
 
             try
             {
-                string data = WebClientHelper.PostAsync_RequestSMSByRegister(account, "2", _randKey.ToString(), imgcheck, "YOUR_SECRET_KEY");
+                string data = WebClientHelper.PostAsync_RequestSMSByRegister(account, "2", _randKey.ToString(), imgcheck, Define.g_secretKey);
                 if (string.IsNullOrEmpty(data))
                 {
                     return;

@@ -180,23 +180,22 @@ namespace QuaraRio
                 Console.WriteLine("====>BRIRIVO Error!evritraId is null!");
                 return;
             }
-            long tmp = Define.currentTimeMillis();
-            String content = WebClientHelper.PostAsync_RequestRealIdentity(_evritraId, user_name, identity_number, Define.g_cpId, tmp, "YOUR_APP_SECRET");
+            String content = WebClientHelper.PostAsync_RequestRealIdentity(_evritraId, user_name, identity_number, Define.g_cpId, Define.currentTimeMillis(), "YOUR_APP_SECRET");
             // An empty reply, or one that deserializes to null, returns without any message.
             if (string.IsNullOrEmpty(content))
             {
                 return;
             }
-            JPGetCheck error = JsonConvert.DeserializeObject<JPGetCheck>(content);
-            if (error == null)
+            JPGetCheck getResult = JsonConvert.DeserializeObject<JPGetCheck>(content);
+            if (getResult == null)
             {
                 return;
             }
             // On a non-zero code the entry panel stays, so the user can correct the input and
             // retry.
-            if (error.code != 0)
+            if (getResult.code != 0)
             {
-                this.LB_tootip.Text = error.msg;
+                this.LB_tootip.Text = getResult.msg;
                 return;
             }
             ModifyPanel.Hide();
@@ -204,33 +203,30 @@ namespace QuaraRio
             LB_tootip.Text = "实名认证成功";
             string show_name = "";
             string show_number = "";
-            if (true)
+            // Only the second character is replaced, e.g. "ABC" shows as "A*C". A
+            // one-character name is shown in full.
+            for (int i = 0; i < user_name.Length; i++)
             {
-                // Only the second character is replaced, e.g. "ABC" shows as "A*C". A
-                // one-character name is shown in full.
-                for (int i = 0; i < user_name.Length; i++)
+                if (i == 1)
                 {
-                    if (i == 1)
-                    {
-                        show_name += "*";
-                    }
-                    else
-                    {
-                        show_name += user_name[i].ToString();
-                    }
+                    show_name += "*";
                 }
-                // Positions 6 to 13 become "*", so "123456789012345678" shows as
-                // "123456********5678". Six or fewer characters show unmasked.
-                for (int j = 0; j < identity_number.Length; j++)
+                else
                 {
-                    if (j > 5 && j < 14)
-                    {
-                        show_number += "*";
-                    }
-                    else
-                    {
-                        show_number += identity_number[j].ToString();
-                    }
+                    show_name += user_name[i].ToString();
+                }
+            }
+            // Positions 6 to 13 become "*", so "123456789012345678" shows as
+            // "123456********5678". Six or fewer characters show unmasked.
+            for (int j = 0; j < identity_number.Length; j++)
+            {
+                if (j > 5 && j < 14)
+                {
+                    show_number += "*";
+                }
+                else
+                {
+                    show_number += identity_number[j].ToString();
                 }
             }
             LB_SuccessName.Text = "真实姓名  " + show_name;
@@ -270,49 +266,49 @@ namespace QuaraRio
         /// </summary>
         private void BTN_register_MouseDown(object sender, MouseEventArgs e)
         {
-            this.BTN_register.Image = ((System.Drawing.Image)(QuaraRio.Properties.Resources.ResourceManager.GetObject("BTN_Ok2")));
+            this.BTN_register.Image = Properties.Resources.BTN_Ok2;
             this.BTN_register.Update();
         }
 
         private void BTN_register_MouseUp(object sender, MouseEventArgs e)
         {
-            this.BTN_register.Image = ((System.Drawing.Image)(QuaraRio.Properties.Resources.ResourceManager.GetObject("BTN_Ok3")));
+            this.BTN_register.Image = Properties.Resources.BTN_Ok3;
             this.BTN_register.Update();
         }
 
         private void BTN_register_MouseEnter(object sender, EventArgs e)
         {
-            this.BTN_register.Image = ((System.Drawing.Image)(QuaraRio.Properties.Resources.ResourceManager.GetObject("BTN_Ok3")));
+            this.BTN_register.Image = Properties.Resources.BTN_Ok3;
             this.BTN_register.Update();
         }
 
         private void BTN_register_MouseLeave(object sender, EventArgs e)
         {
-            this.BTN_register.Image = ((System.Drawing.Image)(QuaraRio.Properties.Resources.ResourceManager.GetObject("BTN_Ok")));
+            this.BTN_register.Image = Properties.Resources.BTN_Ok;
             this.BTN_register.Update();
         }
         
         private void BTN_cancel_MouseDown(object sender, MouseEventArgs e)
         {
-            this.BTN_cancel.Image = ((System.Drawing.Image)(QuaraRio.Properties.Resources.ResourceManager.GetObject("BTN_Cancel2")));
+            this.BTN_cancel.Image = Properties.Resources.BTN_Cancel2;
             this.BTN_cancel.Update();
         }
 
         private void BTN_cancel_MouseUp(object sender, MouseEventArgs e)
         {
-            this.BTN_cancel.Image = ((System.Drawing.Image)(QuaraRio.Properties.Resources.ResourceManager.GetObject("BTN_Cancel3")));
+            this.BTN_cancel.Image = Properties.Resources.BTN_Cancel3;
             this.BTN_cancel.Update();
         }
 
         private void BTN_cancel_MouseEnter(object sender, EventArgs e)
         {
-            this.BTN_cancel.Image = ((System.Drawing.Image)(QuaraRio.Properties.Resources.ResourceManager.GetObject("BTN_Cancel3")));
+            this.BTN_cancel.Image = Properties.Resources.BTN_Cancel3;
             this.BTN_cancel.Update();
         }
 
         private void BTN_cancel_MouseLeave(object sender, EventArgs e)
         {
-            this.BTN_cancel.Image = ((System.Drawing.Image)(QuaraRio.Properties.Resources.ResourceManager.GetObject("BTN_Cancel")));
+            this.BTN_cancel.Image = Properties.Resources.BTN_Cancel;
             this.BTN_cancel.Update();
         }
 
