@@ -24,7 +24,7 @@ namespace QuaraRio
             this.panel_control = new System.Windows.Forms.Panel();
             this.LB_tootip = new System.Windows.Forms.Label();
             this.Input_nameBorder = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.Input_numberBorder = new System.Windows.Forms.Button();
             this.PB_logo = new System.Windows.Forms.PictureBox();
             this.BTN_cancel = new System.Windows.Forms.Button();
             this.BTN_register = new System.Windows.Forms.Button();
@@ -120,20 +120,20 @@ namespace QuaraRio
             this.Input_nameBorder.TabStop = false;
             this.Input_nameBorder.UseVisualStyleBackColor = true;
             // 
-            // button1
+            // Input_numberBorder
             // 
-            this.button1.Enabled = false;
-            this.button1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(152)))), ((int)(((byte)(158)))));
-            this.button1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.button1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Location = new System.Drawing.Point(74, 104);
-            this.button1.Margin = new System.Windows.Forms.Padding(4);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(467, 42);
-            this.button1.TabIndex = 71;
-            this.button1.TabStop = false;
-            this.button1.UseVisualStyleBackColor = true;
+            this.Input_numberBorder.Enabled = false;
+            this.Input_numberBorder.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(152)))), ((int)(((byte)(158)))));
+            this.Input_numberBorder.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.Input_numberBorder.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.Input_numberBorder.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.Input_numberBorder.Location = new System.Drawing.Point(74, 104);
+            this.Input_numberBorder.Margin = new System.Windows.Forms.Padding(4);
+            this.Input_numberBorder.Name = "Input_numberBorder";
+            this.Input_numberBorder.Size = new System.Drawing.Size(467, 42);
+            this.Input_numberBorder.TabIndex = 71;
+            this.Input_numberBorder.TabStop = false;
+            this.Input_numberBorder.UseVisualStyleBackColor = true;
             // 
             // PB_logo
             // 
@@ -212,7 +212,7 @@ namespace QuaraRio
             this.ModifyPanel.Controls.Add(this.Input_number);
             this.ModifyPanel.Controls.Add(this.Input_name);
             this.ModifyPanel.Controls.Add(this.Input_nameBorder);
-            this.ModifyPanel.Controls.Add(this.button1);
+            this.ModifyPanel.Controls.Add(this.Input_numberBorder);
             this.ModifyPanel.Location = new System.Drawing.Point(3, 126);
             this.ModifyPanel.Name = "ModifyPanel";
             this.ModifyPanel.Size = new System.Drawing.Size(622, 248);
@@ -287,7 +287,7 @@ namespace QuaraRio
         private System.Windows.Forms.Panel panel_control;
         private System.Windows.Forms.Label LB_tootip;
         private System.Windows.Forms.Button Input_nameBorder;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button Input_numberBorder;
         private System.Windows.Forms.Panel ModifyPanel;
         private System.Windows.Forms.Panel SuccessPanel;
         private System.Windows.Forms.Label LB_SuccessNumber;

@@ -16,33 +16,33 @@ namespace QuaraRio
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormTransfrom));
-            this.label2 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.LB_hint = new System.Windows.Forms.Label();
+            this.LB_title = new System.Windows.Forms.Label();
             this.PB_logo = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.PB_logo)).BeginInit();
             this.SuspendLayout();
             // 
-            // label2
+            // LB_hint
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("宋体", 9F);
-            this.label2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(151)))), ((int)(((byte)(158)))), ((int)(((byte)(164)))));
-            this.label2.Location = new System.Drawing.Point(155, 171);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(131, 12);
-            this.label2.TabIndex = 69;
-            this.label2.Text = "点击跳转至登录界面...";
+            this.LB_hint.AutoSize = true;
+            this.LB_hint.Font = new System.Drawing.Font("宋体", 9F);
+            this.LB_hint.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(151)))), ((int)(((byte)(158)))), ((int)(((byte)(164)))));
+            this.LB_hint.Location = new System.Drawing.Point(155, 171);
+            this.LB_hint.Name = "LB_hint";
+            this.LB_hint.Size = new System.Drawing.Size(131, 12);
+            this.LB_hint.TabIndex = 69;
+            this.LB_hint.Text = "点击跳转至登录界面...";
             // 
-            // label1
+            // LB_title
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("宋体", 16F);
-            this.label1.ForeColor = System.Drawing.Color.Gainsboro;
-            this.label1.Location = new System.Drawing.Point(151, 143);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(164, 22);
-            this.label1.TabIndex = 68;
-            this.label1.Text = "恭喜注册成功！";
+            this.LB_title.AutoSize = true;
+            this.LB_title.Font = new System.Drawing.Font("宋体", 16F);
+            this.LB_title.ForeColor = System.Drawing.Color.Gainsboro;
+            this.LB_title.Location = new System.Drawing.Point(151, 143);
+            this.LB_title.Name = "LB_title";
+            this.LB_title.Size = new System.Drawing.Size(164, 22);
+            this.LB_title.TabIndex = 68;
+            this.LB_title.Text = "恭喜注册成功！";
             // 
             // PB_logo
             // 
@@ -59,8 +59,8 @@ namespace QuaraRio
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(39)))), ((int)(((byte)(39)))), ((int)(((byte)(49)))));
             this.ClientSize = new System.Drawing.Size(399, 418);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.LB_hint);
+            this.Controls.Add(this.LB_title);
             this.Controls.Add(this.PB_logo);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -73,8 +73,8 @@ namespace QuaraRio
 
         }
 
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label LB_hint;
+        private System.Windows.Forms.Label LB_title;
         private System.Windows.Forms.PictureBox PB_logo;
     }
 }

@@ -11,7 +11,7 @@ namespace QuaraRio
         }
         public void SetTitle(String title)
         {
-            this.label1.Text = title;
+            this.LB_title.Text = title;
         }
         /// <summary>
         /// Only clicks on the form's own background arrive here, not clicks on its labels or logo.

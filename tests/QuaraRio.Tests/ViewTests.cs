@@ -38,7 +38,7 @@ namespace QuaraRio.Tests
             string phone = Kit.NewPhone();
             _kit.Register(phone, "abc12345");
             Form done = Kit.View;
-            Assert.Equal("恭喜注册成功！", Kit.Find<Label>(done, "label1").Text);
+            Assert.Equal("恭喜注册成功！", Kit.Find<Label>(done, "LB_title").Text);
             Kit.Click(done, "FormTransfrom_MouseClick");
             Assert.IsType<FormLogin>(Kit.View);
 
@@ -98,7 +98,7 @@ namespace QuaraRio.Tests
             Kit.Type(view, "Input_password", "xyz98765");
             Kit.Type(view, "Input_password2", "xyz98765");
             Kit.Click(view, "BTN_forget_Click");
-            Assert.Equal("密码修改成功！", Kit.Find<Label>(Kit.View, "label1").Text);
+            Assert.Equal("密码修改成功！", Kit.Find<Label>(Kit.View, "LB_title").Text);
 
             Assert.Contains("\"code\":0", WebClientHelper.PostAsync_Login(phone, "YOUR_APP_SOURCE", "xyz98765", Define.g_secretKey));
             Assert.Contains(Define.ErrorTip_Password, WebClientHelper.PostAsync_Login(phone, "YOUR_APP_SOURCE", "abc12345", Define.g_secretKey));
